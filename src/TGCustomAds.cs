@@ -17,3 +17,9 @@ public enum FullScreenAdsType {
 	kFullScreenAdsChartboost,
 	kFullScreenAdsVungle
 }
+
+public class TGCustomAds : MonoBehaviour {
+	public void OnInterstitialLoaded(){
+		Debug.Log("TGCustomAds::OnInterstitialLoaded() Called");
+	}
+}
